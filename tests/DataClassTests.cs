@@ -81,7 +81,7 @@ namespace Tests
                 outer = Regex.Replace(outer, @"\([^()]*\)", "_");
             string list = Regex.Match(outer, @"select\s+(top\s+\d+\s+)?(.*?)\bfrom\b", RegexOptions.IgnoreCase | RegexOptions.Singleline).Groups[2].Value;
             Assert.Equal(list.Split(',').Select(item => Regex.Match(item, @"(\w+)\s*$").Groups[1].Value),
-                Columns(type).OrderBy(c => c.Position).Select(c => c.Name));
+                Columns(type).Select(c => c.Name));
         }
 
         [Fact]
