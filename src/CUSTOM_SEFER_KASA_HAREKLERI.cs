@@ -1,6 +1,5 @@
 using CreatechFramework.EntityBase;
 using System;
-using System.Linq;
 
 namespace Ixdetec.Server.DataClasses.SiparisYonetimi
 {
