@@ -1,7 +1,7 @@
 namespace Ixdetec.Server.DataClasses.SiparisYonetimi
 {
     /// <summary>
-    /// Wraps the trip allowance rows for an order; either array may be null when nothing was
+    /// Wraps the trip allowance rows for an order; the array may be null when nothing was
     /// loaded.
     /// </summary>
     public class COMPLEX_SEFER_DATASET
